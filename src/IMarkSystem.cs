@@ -30,9 +30,9 @@ namespace ElvaTro.MarkSystem
         {
             // Only another MarkObject can compare equal; other IMarkObject types with the same Id
             // do not.
-            if (obj is not MarkObject stuff) return false;
+            if (obj is not MarkObject other) return false;
 
-            return stuff.Id == Id;
+            return other.Id == Id;
         }
 
         public override int GetHashCode()
